@@ -1,0 +1,9 @@
+namespace Maps.Plugins.Models.Interfaces
+{
+    public interface ITileLayerLimits
+    {
+        double OverlapMin { get; }
+
+        double OverlapMax { get; }
+    }
+}
